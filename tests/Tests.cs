@@ -36,7 +36,7 @@ public class Tests
         XCSSParser parser = new XCSSParser();
         tWString file = new tWString(path);
         Assert.True(parser.ParseFile(&file));
-        Assert.Matches("a { color.*p { margin: 0 }", parser.m_CSSDocument.ToString());
+        Assert.Matches("(?s)a { color.*p { margin: 0 }", parser.m_CSSDocument.ToString());
         file = new tWString(path + "x");
         Assert.False(parser.ParseFile(&file));
         Assert.Null(parser.m_CSSDocument);

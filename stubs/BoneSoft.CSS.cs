@@ -1,4 +1,4 @@
-// Stands in for the BoneSoft.CSS parser library; ExCSS does the parsing.
+// Stands in for the BoneSoft.CSS parser library.
 using System.IO;
 using ExCSS;
 

@@ -1,4 +1,4 @@
-// Stands in for the FontAwesomeIcons control library; values are Font Awesome 4.7 code points.
+// Stands in for the FontAwesomeIcons control library.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -34,7 +34,6 @@ namespace FontAwesomeIcons
             using (Font font = new Font("FontAwesome", Math.Min(w, h) * 7 / 8, GraphicsUnit.Pixel))
             using (Brush brush = new SolidBrush(InActiveColor))
             {
-                graphics.SetClip(new Rectangle(x, y, w, h));
                 graphics.DrawString(((char)IconType).ToString(), font, brush, x, y, StringFormat.GenericTypographic);
             }
         }

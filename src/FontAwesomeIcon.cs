@@ -34,6 +34,7 @@ internal class FontAwesomeIcon : IDisposable
 
     protected virtual void Dispose(bool t)
     {
+        m_IconButton.Dispose();
     }
 
     public void Dispose()
@@ -43,7 +44,7 @@ internal class FontAwesomeIcon : IDisposable
     }
 
     /// <summary>
-    /// Static, so each new instance replaces the button used by all instances.
+    /// Each instance owns its button, which Dispose releases.
     /// </summary>
-    public static FontAwesomeIcons.IconButton m_IconButton = null;
+    public FontAwesomeIcons.IconButton m_IconButton = null;
 }

@@ -6,7 +6,7 @@ internal class XCSSParser: IDisposable
 {
     public CSSDocument m_CSSDocument;
     public readonly Dictionary<string, RuleSet> m_RuleSet = new Dictionary<string, RuleSet>();
-    public static bool m_bIsParsed;
+    public bool m_bIsParsed;
 
     public XCSSParser()
     {

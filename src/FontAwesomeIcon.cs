@@ -19,8 +19,7 @@ internal class FontAwesomeIcon : IDisposable
         // Colour is packed with red in the low byte, then green, then blue. The top byte is
         // ignored and alpha is always opaque. For 0x00FF8000 that gives red 0, green 0x80, blue
         // 0xFF.
-        System.Drawing.Color IconColors = System.Drawing.Color.FromArgb(255, (byte)(255 & IconColor), (byte)((65280 & IconColor)>>8), (byte)((16711680 & IconColor)>>16));
-        m_IconButton.InActiveColor = IconColors;
+        m_IconButton.InActiveColor = System.Drawing.Color.FromArgb(255, 0xFF & IconColor, (0xFF00 & IconColor) >> 8, (0xFF0000 & IconColor) >> 16);
         System.Drawing.Point Locations = new System.Drawing.Point(IconRect->left, IconRect->top);
         m_IconButton.Location = Locations;
         System.Drawing.Size Sizes = new System.Drawing.Size(IconRect->right - IconRect->left, IconRect->bottom - IconRect->top);

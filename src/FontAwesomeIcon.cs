@@ -31,7 +31,7 @@ internal class FontAwesomeIcon : IDisposable
         m_IconButton.Draw((long)hDC, x, y, w, h);
     }
 
-    protected virtual void Dispose(bool t)
+    protected virtual void Dispose(bool disposing)
     {
         m_IconButton.Dispose();
     }

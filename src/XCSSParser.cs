@@ -33,7 +33,7 @@ internal class XCSSParser: IDisposable
         return m_bIsParsed;
     }
 
-    protected virtual void Dispose(bool t)
+    protected virtual void Dispose(bool disposing)
     {
     }
 
